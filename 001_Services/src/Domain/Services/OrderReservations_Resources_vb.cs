@@ -1,7 +1,7 @@
 namespace Torronix.CustomerMaster.Web
 {
     [global::System.Diagnostics.DebuggerNonUserCode(), global::System.CodeDom.Compiler.GeneratedCode("System.Resources.Tools.StronglyTypedResourceBuilder", "4.0.0.0")]
-    public class UI_Resources
+    public partial class UI_Resources
     {
         private static global::System.Resources.ResourceManager resourceMan;
 
