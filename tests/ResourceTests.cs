@@ -1,0 +1,44 @@
+using System;
+using System.Globalization;
+using System.Linq;
+using System.Reflection;
+using System.Resources;
+using Torronix.CustomerMaster.Web;
+using Xunit;
+
+public class ResourceTests
+{
+    static PropertyInfo[] Texts(Type type) =>
+        type.GetProperties(BindingFlags.Public | BindingFlags.Static).Where(p => p.PropertyType == typeof(string)).ToArray();
+
+    [Theory]
+    [InlineData(typeof(UI_Resources), 116)]
+    public void EveryPropertyReturnsTheTextOfItsOwnKey(Type type, int keys)
+    {
+        var manager = (ResourceManager)type.GetProperty("ResourceManager").GetValue(null);
+        var texts = Texts(type);
+        Assert.Equal(keys, texts.Length);
+        foreach (var property in texts)
+        {
+            var text = (string)property.GetValue(null);
+            Assert.False(string.IsNullOrEmpty(text), property.Name);
+            Assert.Equal(manager.GetString(property.Name), text);
+        }
+    }
+
+    [Fact]
+    public void CultureWithoutSatelliteFallsBackToNeutralTexts()
+    {
+        var neutral = UI_Resources.Tab_ManageOrders;
+        UI_Resources.Culture = new CultureInfo("ja-JP");
+        try
+        {
+            Assert.Equal("Manage orders", neutral);
+            Assert.Equal(neutral, UI_Resources.Tab_ManageOrders);
+        }
+        finally
+        {
+            UI_Resources.Culture = null;
+        }
+    }
+}
