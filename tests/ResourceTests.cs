@@ -13,6 +13,7 @@ public class ResourceTests
 
     [Theory]
     [InlineData(typeof(UI_Resources), 116)]
+    [InlineData(typeof(Telerik_Resources), 16)]
     public void EveryPropertyReturnsTheTextOfItsOwnKey(Type type, int keys)
     {
         var manager = (ResourceManager)type.GetProperty("ResourceManager").GetValue(null);
@@ -30,15 +31,18 @@ public class ResourceTests
     public void CultureWithoutSatelliteFallsBackToNeutralTexts()
     {
         var neutral = UI_Resources.Tab_ManageOrders;
-        UI_Resources.Culture = new CultureInfo("ja-JP");
+        var neutralTelerik = Telerik_Resources.Javascript_TelerikGridSavedRow;
+        UI_Resources.Culture = Telerik_Resources.Culture = new CultureInfo("ja-JP");
         try
         {
             Assert.Equal("Manage orders", neutral);
             Assert.Equal(neutral, UI_Resources.Tab_ManageOrders);
+            Assert.Equal("The row was saved.", neutralTelerik);
+            Assert.Equal(neutralTelerik, Telerik_Resources.Javascript_TelerikGridSavedRow);
         }
         finally
         {
-            UI_Resources.Culture = null;
+            UI_Resources.Culture = Telerik_Resources.Culture = null;
         }
     }
 }
